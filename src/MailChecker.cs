@@ -181,5 +181,11 @@ namespace MailTest
 			hex = Regex.Replace(hex,@"\w+",new MatchEvaluator(RegexToLower));
 			return hex ;
 		}
+		public string CreateHmacMD5( string key , string data )
+		{
+			HMACMD5 hmac = new HMACMD5(Util.ConvertStrToBytes(key)) ;
+			byte[] EncodedByte = hmac.ComputeHash(Util.ConvertStrToBytes(data)) ;
+			return BitConverter.ToString(EncodedByte).Replace("-","").ToLower() ;
+		}
 	}
 }
