@@ -159,7 +159,7 @@ namespace Quiksoft.EasyMail.SMTP
 
             public void Reset() => SendCommand("RSET");
 
-            protected override string GetEnvelopeId(MimeMessage message) => string.IsNullOrEmpty(EnvelopeId) ? null : EnvelopeId;
+            protected override string GetEnvelopeId(MimeMessage message) => EnvelopeId;
 
             protected override DeliveryStatusNotification? GetDeliveryStatusNotifications(MimeMessage message, MailboxAddress mailbox) => Notify;
         }
