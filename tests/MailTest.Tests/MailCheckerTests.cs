@@ -32,8 +32,10 @@ namespace MailTest.Tests
         [Fact]
         public void ImapCountsRecentMessagesAfterCramMd5Login()
         {
+            int count = 0;
             using (ImapServer())
-                Assert.Equal(2, new MailChecker().ConnectImapServer("tim", "tanstaaftanstaaf", "127.0.0.1"));
+                Assert.Equal(0, CloseBoxes(() => count = new MailChecker().ConnectImapServer("tim", "tanstaaftanstaaf", "127.0.0.1")));
+            Assert.Equal(2, count);
         }
 
         [Fact]
@@ -63,11 +65,15 @@ namespace MailTest.Tests
         public void ApopCountsMessagesArrivedSinceTheLastCall()
         {
             var checker = new MailChecker();
+            int first = 0, second = 0;
             using (ApopServer(3, 5))
-            {
-                Assert.Equal(3, checker.ConncectApopServer("mrose", "tanstaaf", "127.0.0.1"));
-                Assert.Equal(2, checker.ConncectApopServer("mrose", "tanstaaf", "127.0.0.1"));
-            }
+                Assert.Equal(0, CloseBoxes(() =>
+                {
+                    first = checker.ConncectApopServer("mrose", "tanstaaf", "127.0.0.1");
+                    second = checker.ConncectApopServer("mrose", "tanstaaf", "127.0.0.1");
+                }));
+            Assert.Equal(3, first);
+            Assert.Equal(2, second);
         }
 
         [Fact]
