@@ -129,6 +129,7 @@ namespace MailTest
                     }
                     omIMAP.LogFile = "smtplog.txt";
                     var omMailboxes = omIMAP.GetMailboxes(MailboxType.INBOX);
+                    omIMAP.Disconnect();
                 }
                 else
                 {
@@ -231,12 +232,13 @@ namespace MailTest
 
                 omServer.AuthMode = SMTPAuthMode.BASIC;
                 omServer.Account = "accounting";
-                omServer.Password = "PASSWORD_PLACEHOLDER";
+                omServer.Password = System.Configuration.ConfigurationManager.AppSettings["AccountingPassword"];
 
                 om.SMTPServers.Add(omServer);
 
                 om.Connect();
                 om.Send(em, "", DSNNotifyFlags.NEVER, DSNReturnFlags.RETURN_HEADERS, false);
+                om.Disconnect();
 
             }
             catch (Exception ex)

@@ -38,13 +38,13 @@ namespace MailTest
 				string decodeStr = DecodeBase64Str(m.Groups[1].Value);
 				string md5Hexbs = CreateHmacMD5(pass,decodeStr);
 				WriteStream(myNetworkStream,EncodeBase64Str(user+" "+md5Hexbs)+"\r\n");
-				if (ReadStream(myNetworkStream)=="") {
+				if (!Regex.IsMatch(ReadStream(myNetworkStream,true),@"(^|\n)MAILTEST OK")) {
 					MessageBox.Show("Error: Authentication Error. Maybe username or password is mistaken.");
 					count = -1;
 					return count;
 				}
 				WriteStream(myNetworkStream,"MAILTEST EXAMINE INBOX\r\n");
-				recvBuf = ReadStream( myNetworkStream);
+				recvBuf = ReadStream( myNetworkStream,true);
 				m = Regex.Match(recvBuf,@"\* (\d+) RECENT");
 				if (!m.Success) {
 					MessageBox.Show("Error: "+recvBuf);
@@ -59,6 +59,10 @@ namespace MailTest
 			{
 				count = -1;
 				MessageBox.Show(ioe.ToString());
+			}
+			finally
+			{
+				myTcpClient.Close();
 			}
 			return count;
 		}
@@ -100,12 +104,15 @@ namespace MailTest
 				} else {MessageBox.Show("Error: "+recvBuf);count = -1;}
 				WriteStream( myNetworkStream , "QUIT\r\n");
 				ReadStream( myNetworkStream );
-				myTcpClient.Close();
 			}
 			catch (Exception ioe)
 			{
 				MessageBox.Show(ioe.ToString());
 				count = -1;
+			}
+			finally
+			{
+				myTcpClient.Close();
 			}
 			return count ;
 		}
@@ -125,7 +132,7 @@ namespace MailTest
 			string result = Convert.ToBase64String(bytes,0,bytes.Length);
 			return result;
 		}
-		private string ReadStream(NetworkStream stream)
+		private string ReadStream(NetworkStream stream,bool tagged=false)
 		{
 			int numberOfBytesRead = 0 ;
 			string resultString = "";
@@ -133,9 +140,11 @@ namespace MailTest
 			try {
 				if (stream.CanRead)
 				{
-					numberOfBytesRead = stream.Read(ReadBuffer,0,BUFF_SIZE);
-					//Stream読み込み
-					resultString = Util.ConvertBytesToStr(ReadBuffer, numberOfBytesRead);
+					do {
+						numberOfBytesRead = stream.Read(ReadBuffer,0,BUFF_SIZE);
+						//Stream読み込み (行の終わりまで、tagged なら MAILTEST の行まで)
+						resultString += Util.ConvertBytesToStr(ReadBuffer, numberOfBytesRead);
+					} while (numberOfBytesRead > 0 && !Regex.IsMatch(resultString,(tagged ? @"(^|\n)MAILTEST .*" : "")+"\r\n$"));
 					if (DEBUG) MessageBox.Show(resultString) ;
 					return resultString ;
 				} else {

@@ -35,5 +35,7 @@ namespace Quiksoft.EasyMail.IMAP4
         public void Connect(string host, int port, SecureSocketOptions ssl) => client.Connect(host, port, ssl);
 
         public IList<IMailFolder> GetMailboxes(MailboxType type) => new[] { client.Inbox };
+
+        public void Disconnect() => client.Disconnect(true);
     }
 }

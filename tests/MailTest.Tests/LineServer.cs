@@ -19,6 +19,9 @@ namespace MailTest.Tests
         private readonly TcpListener listener;
         private readonly List<string> received = new List<string>();
 
+        // Set once the program has closed its side of the connection.
+        public readonly ManualResetEvent Closed = new ManualResetEvent(false);
+
         public LineServer(int port, int connections, string greeting, Func<string, string> reply)
         {
             listener = new TcpListener(IPAddress.Loopback, port);
@@ -53,13 +56,21 @@ namespace MailTest.Tests
                     if (answer != null)
                         Write(stream, answer);
                 }
+                Closed.Set();
             }
         }
 
+        // A form feed in an answer splits it: the part after it is sent 300 ms later, as a segment of its own.
         private static void Write(Stream stream, string answer)
         {
-            var bytes = Encoding.ASCII.GetBytes(answer + "\r\n");
-            stream.Write(bytes, 0, bytes.Length);
+            var parts = answer.Split('\f');
+            for (int i = 0; i < parts.Length; i++)
+            {
+                if (i > 0)
+                    Thread.Sleep(300);
+                var bytes = Encoding.ASCII.GetBytes(parts[i] + "\r\n");
+                stream.Write(bytes, 0, bytes.Length);
+            }
         }
 
         public void Dispose() => listener.Stop();

@@ -20,7 +20,7 @@ namespace MailTest.Tests
                     case "MAILTEST AUTHENTICATE CRAM-MD5":
                         return "+ " + Base64(ImapChallenge);
                     case "MAILTEST EXAMINE INBOX":
-                        return loggedIn ? "* 17 EXISTS\r\n* 2 RECENT\r\nMAILTEST OK [READ-ONLY] EXAMINE completed" : "MAILTEST BAD not logged in";
+                        return loggedIn ? "* FLAGS (\\Answered \\Flagged \\Deleted \\Seen \\Draft)\f* 17 EXISTS\r\n* 2 RECENT\r\nMAILTEST OK [READ-ONLY] EXAMINE completed" : "MAILTEST BAD not logged in";
                     case "MAILTEST LOGOUT":
                         return "* BYE\r\nMAILTEST OK LOGOUT completed";
                 }
@@ -29,12 +29,16 @@ namespace MailTest.Tests
             });
         }
 
+        // The EXAMINE answer comes in two segments; the check reads up to its tagged line, then closes the connection.
         [Fact]
         public void ImapCountsRecentMessagesAfterCramMd5Login()
         {
             int count = 0;
-            using (ImapServer())
+            using (var server = ImapServer())
+            {
                 Assert.Equal(0, CloseBoxes(() => count = new MailChecker().ConnectImapServer("tim", "tanstaaftanstaaf", "127.0.0.1")));
+                Assert.True(server.Closed.WaitOne(1000));
+            }
             Assert.Equal(2, count);
         }
 
