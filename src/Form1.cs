@@ -14,19 +14,16 @@ namespace MailTest
         [System.Diagnostics.DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            var __ENCList2 = __ENCList;
-            var __ENCList_lockTaken4 = false;
+            var lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(__ENCList2, ref __ENCList_lockTaken4);
+                System.Threading.Monitor.Enter(__ENCList, ref lockTaken);
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int NewIndex = 0;
-                    var loopTo = __ENCList.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    for (int i = 0; i < __ENCList.Count; i++)
                     {
-                        var Wkref2 = __ENCList[i];
-                        if (Wkref2.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != NewIndex)
                                 __ENCList[NewIndex] = __ENCList[i];
@@ -38,12 +35,12 @@ namespace MailTest
                     __ENCList.Capacity = __ENCList.Count;
                 }
 
-                __ENCList.Add(new WeakReference(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
             finally
             {
-                if (__ENCList_lockTaken4)
-                    System.Threading.Monitor.Exit(__ENCList2);
+                if (lockTaken)
+                    System.Threading.Monitor.Exit(__ENCList);
             }
         }
 
