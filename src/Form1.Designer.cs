@@ -1,7 +1,6 @@
 namespace MailTest
 {
     using Microsoft.VisualBasic.CompilerServices;
-    using Microsoft.VisualBasic;
     using System;
     
     
@@ -297,7 +296,7 @@ namespace MailTest
             this.txtPassword.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(161)));
             this.txtPassword.Location = new System.Drawing.Point(112, 0);
             this.txtPassword.Name = "txtPassword";
-            this.txtPassword.PasswordChar = Strings.ChrW(42);
+            this.txtPassword.PasswordChar = '*';
             this.txtPassword.Size = new System.Drawing.Size(296, 23);
             this.txtPassword.TabIndex = 0;
             // 
@@ -667,16 +666,15 @@ namespace MailTest
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj0 = new System.EventHandler(this.btnSend_Click);
                 if ((_btnSend != null))
                 {
-                    _btnSend.Click -= obj0;
+                    _btnSend.Click -= this.btnSend_Click;
                 }
 
                 _btnSend = value;
                 if ((_btnSend != null))
                 {
-                    _btnSend.Click += obj0;
+                    _btnSend.Click += this.btnSend_Click;
                 }
             }
         }
@@ -1051,16 +1049,15 @@ namespace MailTest
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj0 = new System.EventHandler(this.cmbAuthType_SelectedIndexChanged);
                 if ((_cmbAuthType != null))
                 {
-                    _cmbAuthType.SelectedIndexChanged -= obj0;
+                    _cmbAuthType.SelectedIndexChanged -= this.cmbAuthType_SelectedIndexChanged;
                 }
 
                 _cmbAuthType = value;
                 if ((_cmbAuthType != null))
                 {
-                    _cmbAuthType.SelectedIndexChanged += obj0;
+                    _cmbAuthType.SelectedIndexChanged += this.cmbAuthType_SelectedIndexChanged;
                 }
             }
         }
@@ -1163,16 +1160,15 @@ namespace MailTest
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj0 = new System.EventHandler(this.chbCustom_CheckedChanged);
                 if ((_chbCustom != null))
                 {
-                    _chbCustom.CheckedChanged -= obj0;
+                    _chbCustom.CheckedChanged -= this.chbCustom_CheckedChanged;
                 }
 
                 _chbCustom = value;
                 if ((_chbCustom != null))
                 {
-                    _chbCustom.CheckedChanged += obj0;
+                    _chbCustom.CheckedChanged += this.chbCustom_CheckedChanged;
                 }
             }
         }
@@ -1275,16 +1271,15 @@ namespace MailTest
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj0 = new System.EventHandler(this.Button1_Click);
                 if ((_Button1 != null))
                 {
-                    _Button1.Click -= obj0;
+                    _Button1.Click -= this.Button1_Click;
                 }
 
                 _Button1 = value;
                 if ((_Button1 != null))
                 {
-                    _Button1.Click += obj0;
+                    _Button1.Click += this.Button1_Click;
                 }
             }
         }
@@ -1336,19 +1331,17 @@ namespace MailTest
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj0 = new System.EventHandler(this.CheckBox1_CheckedChanged);
-                System.EventHandler obj1 = new System.EventHandler(this.chbSSL_CheckedChanged);
                 if ((_chbSSL != null))
                 {
-                    _chbSSL.CheckedChanged -= obj0;
-                    _chbSSL.CheckedChanged -= obj1;
+                    _chbSSL.CheckedChanged -= this.CheckBox1_CheckedChanged;
+                    _chbSSL.CheckedChanged -= this.chbSSL_CheckedChanged;
                 }
 
                 _chbSSL = value;
                 if ((_chbSSL != null))
                 {
-                    _chbSSL.CheckedChanged += obj0;
-                    _chbSSL.CheckedChanged += obj1;
+                    _chbSSL.CheckedChanged += this.CheckBox1_CheckedChanged;
+                    _chbSSL.CheckedChanged += this.chbSSL_CheckedChanged;
                 }
             }
         }
@@ -1417,16 +1410,15 @@ namespace MailTest
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj0 = new System.EventHandler(this.chbTLS_CheckedChanged);
                 if ((_chbTLS != null))
                 {
-                    _chbTLS.CheckedChanged -= obj0;
+                    _chbTLS.CheckedChanged -= this.chbTLS_CheckedChanged;
                 }
 
                 _chbTLS = value;
                 if ((_chbTLS != null))
                 {
-                    _chbTLS.CheckedChanged += obj0;
+                    _chbTLS.CheckedChanged += this.chbTLS_CheckedChanged;
                 }
             }
         }
